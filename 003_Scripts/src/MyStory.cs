@@ -4,6 +4,8 @@ namespace Scripts
 {
     internal class MyStory : ScriptingBase
     {
+        private bool messageShown;
+
         public override void Update()
         {
             if (!messageShown)
