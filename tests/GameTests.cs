@@ -20,6 +20,13 @@ public class GameTests
         text.text = null;
         Game.Call(scene, "Update");
         Assert.Null(text.text);
+
+        // A destroyed scene's Text gets no message that a later scene's script shows.
+        Game.Call(scene, "OnDestroy");
+        var next = new Text();
+        Game.Call(Game.Start(next), "Update");
+        Assert.Equal("Привет из скрипта!", next.text);
+        Assert.Null(text.text);
     }
 
     [Fact]

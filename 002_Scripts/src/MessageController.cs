@@ -9,8 +9,13 @@ public class MessageController : MonoBehaviour
 
     private void Start()
     {
-        // The handler is never removed, so it outlives this component and would touch a destroyed
-        // Text.
-        ScriptingBase.ShowMessageNeeded += message => Text.text = message;
+        ScriptingBase.ShowMessageNeeded += ShowMessage;
     }
+
+    private void OnDestroy()
+    {
+        ScriptingBase.ShowMessageNeeded -= ShowMessage;
+    }
+
+    private void ShowMessage(string message) => Text.text = message;
 }
