@@ -1,5 +1,3 @@
-using Scripts;
-
 namespace Scripts
 {
     internal class MyStory : ScriptingBase
